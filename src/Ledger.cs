@@ -39,6 +39,6 @@ public static class Ledger
     public static void Main()
     {
         var scores = new int[] {95, 82, 61};
-        Console.WriteLine(PercentChange(100, 125).ToString() + " " + Total(scores).ToString() + " " + GradeLabel(95));
+        Console.WriteLine(PercentChange(100, 125) + " " + Total(scores) + " " + GradeLabel(95));
     }
 }
